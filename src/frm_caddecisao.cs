@@ -225,7 +225,7 @@ namespace BRINORIO {
                 string result = MessageBox.Show("Deseja excluir o registro?", "Aviso", MessageBoxButtons.YesNo).ToString();
                 if (result == "Yes") {
                     DAL.DALLconexao obj_conexao = new DAL.DALLconexao(DAL.DadosDaConexao.StringDeConexao);
-                    BLL.BLLFornecedor obl_venda = new BLL.BLLFornecedor(obj_conexao);
+                    BLL.BLLdescisao obl_venda = new BLL.BLLdescisao(obj_conexao);
                     obl_venda.Excluir(Convert.ToInt32(txtCod.Text));
                     cleanDisplay();
                     alterabotoes(1);

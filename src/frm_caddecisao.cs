@@ -124,14 +124,15 @@ namespace BRINORIO {
             checkedListBox1.SetItemChecked(2, false);
             checkedListBox1.SetItemChecked(3, false);
             txtDataBatismo.Text = string.Empty;
+            motivodescisao = "";
         }
         /// <summary>
         /// Holds "inserir" or "alterar". Save treats any value other than "inserir" as an update.
         /// </summary>
         string operacao = "";
         /// <summary>
-        /// Only the checklist handler sets this value, and cleanDisplay does not reset it. It keeps
-        /// its value for the next record until a checklist change sets it again.
+        /// The checklist handler sets this value and cleanDisplay resets it, so a new record starts
+        /// with no reason.
         /// </summary>
         string motivodescisao = "";
         private System.ComponentModel.IContainer components = null;
@@ -211,6 +212,40 @@ namespace BRINORIO {
         }
 
         private void btn_localizar_Click(object sender, EventArgs e) {
+            using frm_consultadecisao telaconsulta = new frm_consultadecisao();
+            telaconsulta.ShowDialog();
+            if (telaconsulta.codigo != 0) {
+                DAL.DALLconexao obj_conexao = new DAL.DALLconexao(DAL.DadosDaConexao.StringDeConexao);
+                BLL.BLLdescisao obl_decis = new BLL.BLLdescisao(obj_conexao);
+                MLL.ModeloDescisao oModDesc = obl_decis.CarregaModeloDescisao(telaconsulta.codigo);
+                txtCod.Text = oModDesc.Desc_cod.ToString();
+                txtnome.Text = oModDesc.Desc_nome;
+                cb_estcivil.SelectedItem = oModDesc.Desc_civil;
+                txt_nasc.Text = oModDesc.Desc_nasc;
+                cb_sexo.SelectedItem = oModDesc.Desc_sexo;
+                txtprof.Text = oModDesc.Desc_prof;
+                txtCep.Text = oModDesc.Desc_cep;
+                txtRua.Text = oModDesc.Desc_rua;
+                txtNum.Text = oModDesc.Desc_num;
+                txtBairro.Text = oModDesc.Desc_bairro;
+                txtCidade.Text = oModDesc.Desc_cidade;
+                cb_uf.SelectedItem = oModDesc.Desc_estado;
+                txtCel.Text = oModDesc.Desc_cel;
+                cbwhats.Checked = oModDesc.Desc_whats == "Sim";
+                for (int i = 0; i < checkedListBox1.Items.Count; i++) {
+                    checkedListBox1.SetItemChecked(i, checkedListBox1.Items[i].ToString() == oModDesc.Desc_desc);
+                }
+                motivodescisao = oModDesc.Desc_desc;
+                txtDataDecisao.Text = oModDesc.Desc_data;
+                txtVisitas.Text = oModDesc.Desc_visi;
+                txtAcomp.Text = oModDesc.Desc_acomp;
+                txtConse.Text = oModDesc.Desc_conse;
+                txtDataBatismo.Text = oModDesc.Desc_batis;
+                alterabotoes(3);
+            } else {
+                cleanDisplay();
+                alterabotoes(1);
+            }
         }
 
         private void btn_alterar_Click(object sender, EventArgs e) {

@@ -100,8 +100,10 @@ namespace BRINORIO {
             txtCod.Text = string.Empty;
             txtnome.Text = string.Empty;
             cb_estcivil.Text = "";
+            cb_estcivil.SelectedIndex = -1;
             txt_nasc.Text = string.Empty;
             cb_sexo.Text = "";
+            cb_sexo.SelectedIndex = -1;
             txtprof.Text = string.Empty;
             txtCep.Text = string.Empty;
             txtRua.Text = string.Empty;
@@ -109,6 +111,7 @@ namespace BRINORIO {
             txtBairro.Text = string.Empty;
             txtCidade.Text = string.Empty;
             cb_uf.Text = "";
+            cb_uf.SelectedIndex = -1;
             txtcomp.Text = string.Empty;
             txtDataDecisao.Text = string.Empty;
             txtVisitas.Text = string.Empty;

@@ -65,9 +65,9 @@ namespace BRINORIO.Tests
             Localiza(tela, "Maria da Silva");
             Assert.Equal(codigo.ToString(), tela.Campo<TextBox>("txtCod").Text);
             Assert.Equal(valores, Textos.Select(c => tela.Campo<Control>(c).Text));
-            Assert.Equal("Casado(a)", tela.Campo<ComboBox>("cb_estcivil").SelectedItem);
-            Assert.Equal("Feminino", tela.Campo<ComboBox>("cb_sexo").SelectedItem);
-            Assert.Equal("PE", tela.Campo<ComboBox>("cb_uf").SelectedItem);
+            Assert.Equal("Casado(a)", tela.Campo<ComboBox>("cb_estcivil").Text);
+            Assert.Equal("Feminino", tela.Campo<ComboBox>("cb_sexo").Text);
+            Assert.Equal("PE", tela.Campo<ComboBox>("cb_uf").Text);
             Assert.True(tela.Campo<CheckBox>("cbwhats").Checked);
             Assert.Equal(new object[] { "Batismo" }, tela.Campo<CheckedListBox>("checkedListBox1").CheckedItems.Cast<object>());
 
@@ -90,12 +90,13 @@ namespace BRINORIO.Tests
         }
 
         [Fact]
-        public void NovoRegistroNaoHerdaOMotivoDoAnterior()
+        public void NovoRegistroNaoHerdaOMotivoNemOsCombosDoAnterior()
         {
             using frm_caddecisao tela = new frm_caddecisao();
             tela.Show();
             tela.Clica("btn_inserir");
             tela.Escreve("txtnome", "Ana");
+            tela.Campo<ComboBox>("cb_sexo").SelectedItem = "Feminino";
             Marca(tela, 3);
             Assert.True(tela.Campo<TextBox>("txtOutros").Visible);
             Marca(tela, 2);
@@ -104,7 +105,8 @@ namespace BRINORIO.Tests
             tela.Clica("btn_inserir");
             tela.Escreve("txtnome", "Bruno");
             int codigo = Salva(tela);
-            Assert.Equal("", Tela.Linha(Registro, "@codigo", codigo)[13]);
+            object[] registro = Tela.Linha(Registro, "@codigo", codigo);
+            Assert.Equal(new object[] { "", "" }, new[] { registro[3], registro[13] });
         }
     }
 }

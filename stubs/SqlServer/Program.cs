@@ -70,7 +70,6 @@ class SqlServerStandIn
                         Send(s, Execute(Encoding.Unicode.GetString(m, headers, m.Length - headers), new List<SqliteParameter>(), false));
                     }
                     else if (type == 0x03) Send(s, Rpc(m));
-                    else if (type == 0x06) Send(s, Done(0xFD, 0x20, 0, 0));
                 }
             }
             catch (IOException)
@@ -229,14 +228,7 @@ class SqlServerStandIn
             {
                 int length = m[pos + 1];
                 pos += 2;
-                value = length switch
-                {
-                    0 => DBNull.Value,
-                    1 => m[pos],
-                    2 => BitConverter.ToInt16(m, pos),
-                    4 => BitConverter.ToInt32(m, pos),
-                    _ => BitConverter.ToInt64(m, pos)
-                };
+                value = length == 0 ? DBNull.Value : length == 4 ? BitConverter.ToInt32(m, pos) : BitConverter.ToInt64(m, pos);
                 pos += length;
             }
             else if (type == 0xE7)

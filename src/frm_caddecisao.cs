@@ -120,6 +120,7 @@ namespace BRINORIO {
             txtOutros.Text = string.Empty;
             chmemb.Checked = false;
             txtCel.Text = string.Empty;
+            cbwhats.Checked = false;
             // Indices 0 to 3 match the four items added to checkedListBox1 in InitializeComponent.
             // Adding or removing an item means changing these calls.
             checkedListBox1.SetItemChecked(0, false);
@@ -173,12 +174,16 @@ namespace BRINORIO {
         }
 
         /// <summary>
-        /// Walks only the checked items, in list order. The last checked item decides whether the
-        /// "Outros" field is shown. The reason keeps the last of the three named items that is
-        /// checked, and "Outros" sets no reason. The string literals must match the item texts
-        /// exactly.
+        /// Runs on every selection and check change. Starts from no reason and a hidden "Outros"
+        /// field, then walks only the checked items, in list order. The last checked item decides
+        /// whether the "Outros" field is shown. The reason keeps the last of the three named items
+        /// that is checked; with "Outros" checked, save takes the reason typed in txtOutros. The
+        /// string literals must match the item texts exactly.
         /// </summary>
         private void checkedListBox1_SelectedIndexChanged(object? sender, EventArgs e) {
+            motivodescisao = "";
+            txtOutros.Visible = false;
+            lbloutros.Visible = false;
             foreach (var obj in checkedListBox1.CheckedItems) {
                 string nsft = obj.ToString();
                 if (nsft  == "Outros") {
@@ -232,11 +237,16 @@ namespace BRINORIO {
                 txtNum.Text = oModDesc.Desc_num;
                 txtBairro.Text = oModDesc.Desc_bairro;
                 txtCidade.Text = oModDesc.Desc_cidade;
+                txtcomp.Text = oModDesc.Desc_comp;
                 cb_uf.SelectedItem = oModDesc.Desc_estado;
                 txtCel.Text = oModDesc.Desc_cel;
                 cbwhats.Checked = oModDesc.Desc_whats == "Sim";
                 for (int i = 0; i < checkedListBox1.Items.Count; i++) {
                     checkedListBox1.SetItemChecked(i, checkedListBox1.Items[i].ToString() == oModDesc.Desc_desc);
+                }
+                if (oModDesc.Desc_desc != "" && checkedListBox1.CheckedItems.Count == 0) {
+                    checkedListBox1.SetItemChecked(3, true);
+                    txtOutros.Text = oModDesc.Desc_desc;
                 }
                 motivodescisao = oModDesc.Desc_desc;
                 txtDataDecisao.Text = oModDesc.Desc_data;
@@ -253,6 +263,7 @@ namespace BRINORIO {
 
         private void btn_alterar_Click(object sender, EventArgs e) {
             alterabotoes(2);
+            checkedListBox1_SelectedIndexChanged(sender, e);
             operacao = "alterar";
         }
 
@@ -290,6 +301,7 @@ namespace BRINORIO {
                 oModDesc.Desc_bairro = this.txtBairro.Text;
                 oModDesc.Desc_cidade = this.txtCidade.Text;
                 oModDesc.Desc_estado = Convert.ToString(this.cb_uf.SelectedItem);
+                oModDesc.Desc_comp = this.txtcomp.Text;
                 oModDesc.Desc_cel = this.txtCel.Text;
                 //Definir se o telefone é whats ou não
                 bool ckwhats = cbwhats.Checked;
@@ -302,7 +314,7 @@ namespace BRINORIO {
                 }
                 
                 oModDesc.Desc_whats = valuewhats;
-                oModDesc.Desc_desc = motivodescisao;
+                oModDesc.Desc_desc = checkedListBox1.CheckedItems.Contains("Outros") ? txtOutros.Text : motivodescisao;
                 oModDesc.Desc_data = this.txtDataDecisao.Text;
                 oModDesc.Desc_visi = this.txtVisitas.Text;
                 oModDesc.Desc_acomp = this.txtAcomp.Text;
@@ -723,6 +735,8 @@ namespace BRINORIO {
             checkedListBox1.Size = new Size(357, 76);
             checkedListBox1.TabIndex = 72;
             checkedListBox1.SelectedIndexChanged += checkedListBox1_SelectedIndexChanged;
+            // ItemCheck comes before the new state is set, so the handler runs once it is.
+            checkedListBox1.ItemCheck += (s, e) => BeginInvoke(new EventHandler(checkedListBox1_SelectedIndexChanged), s, e);
             // 
             // label15
             // 

@@ -27,6 +27,7 @@ namespace DAL
             cmd.Parameters.AddWithValue("@bairro", modelo.Desc_bairro);
             cmd.Parameters.AddWithValue("@cidade", modelo.Desc_cidade);
             cmd.Parameters.AddWithValue("@estado", modelo.Desc_estado);
+            cmd.Parameters.AddWithValue("@comp", modelo.Desc_comp);
             cmd.Parameters.AddWithValue("@cel", modelo.Desc_cel);
             cmd.Parameters.AddWithValue("@whats", modelo.Desc_whats);
             cmd.Parameters.AddWithValue("@desc", modelo.Desc_desc);
@@ -39,8 +40,8 @@ namespace DAL
 
         public void Incluir(ModeloDescisao modelo)
         {
-            SqlCommand cmd = new SqlCommand("insert into descisao (desc_nome, desc_civil, desc_nasc, desc_sexo, desc_prof, desc_cep, desc_rua, desc_num, desc_bairro, desc_cidade, desc_estado, desc_cel, desc_whats, desc_desc, desc_data, desc_visi, desc_acomp, desc_conse, desc_batis) " +
-                "values (@nome, @civil, @nasc, @sexo, @prof, @cep, @rua, @num, @bairro, @cidade, @estado, @cel, @whats, @desc, @data, @visi, @acomp, @conse, @batis); select @@IDENTITY;", conexao.ObjetoConexao);
+            SqlCommand cmd = new SqlCommand("insert into descisao (desc_nome, desc_civil, desc_nasc, desc_sexo, desc_prof, desc_cep, desc_rua, desc_num, desc_bairro, desc_cidade, desc_estado, desc_comp, desc_cel, desc_whats, desc_desc, desc_data, desc_visi, desc_acomp, desc_conse, desc_batis) " +
+                "values (@nome, @civil, @nasc, @sexo, @prof, @cep, @rua, @num, @bairro, @cidade, @estado, @comp, @cel, @whats, @desc, @data, @visi, @acomp, @conse, @batis); select @@IDENTITY;", conexao.ObjetoConexao);
             Parametros(cmd, modelo);
             conexao.Conectar();
             modelo.Desc_cod = Convert.ToInt32(cmd.ExecuteScalar());
@@ -49,7 +50,7 @@ namespace DAL
 
         public void Alterar(ModeloDescisao modelo)
         {
-            SqlCommand cmd = new SqlCommand("update descisao set desc_nome = @nome, desc_civil = @civil, desc_nasc = @nasc, desc_sexo = @sexo, desc_prof = @prof, desc_cep = @cep, desc_rua = @rua, desc_num = @num, desc_bairro = @bairro, desc_cidade = @cidade, desc_estado = @estado, " +
+            SqlCommand cmd = new SqlCommand("update descisao set desc_nome = @nome, desc_civil = @civil, desc_nasc = @nasc, desc_sexo = @sexo, desc_prof = @prof, desc_cep = @cep, desc_rua = @rua, desc_num = @num, desc_bairro = @bairro, desc_cidade = @cidade, desc_estado = @estado, desc_comp = @comp, " +
                 "desc_cel = @cel, desc_whats = @whats, desc_desc = @desc, desc_data = @data, desc_visi = @visi, desc_acomp = @acomp, desc_conse = @conse, desc_batis = @batis where desc_cod = @codigo", conexao.ObjetoConexao);
             Parametros(cmd, modelo);
             cmd.Parameters.AddWithValue("@codigo", modelo.Desc_cod);
@@ -97,6 +98,7 @@ namespace DAL
                 modelo.Desc_bairro = Convert.ToString(registro["desc_bairro"]);
                 modelo.Desc_cidade = Convert.ToString(registro["desc_cidade"]);
                 modelo.Desc_estado = Convert.ToString(registro["desc_estado"]);
+                modelo.Desc_comp = Convert.ToString(registro["desc_comp"]);
                 modelo.Desc_cel = Convert.ToString(registro["desc_cel"]);
                 modelo.Desc_whats = Convert.ToString(registro["desc_whats"]);
                 modelo.Desc_desc = Convert.ToString(registro["desc_desc"]);

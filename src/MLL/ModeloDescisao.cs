@@ -17,6 +17,7 @@ namespace MLL
         public string Desc_bairro { get; set; } = "";
         public string Desc_cidade { get; set; } = "";
         public string Desc_estado { get; set; } = "";
+        public string Desc_comp { get; set; } = "";
         public string Desc_cel { get; set; } = "";
         public string Desc_whats { get; set; } = "";
         public string Desc_desc { get; set; } = "";

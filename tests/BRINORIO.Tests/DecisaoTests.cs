@@ -8,10 +8,10 @@ namespace BRINORIO.Tests
     public class DecisaoTests
     {
         const string Registro = "select desc_nome, desc_civil, desc_nasc, desc_sexo, desc_prof, desc_cep, desc_rua, desc_num, desc_bairro, desc_cidade, desc_estado, " +
-            "desc_cel, desc_whats, desc_desc, desc_data, desc_visi, desc_acomp, desc_conse, desc_batis from descisao where desc_cod = @codigo";
+            "desc_cel, desc_whats, desc_desc, desc_data, desc_visi, desc_acomp, desc_conse, desc_batis, desc_comp from descisao where desc_cod = @codigo";
 
         // The screen's fields in the order of Registro; the combo boxes and the checklist are set apart.
-        static readonly string[] Textos = { "txtnome", "txt_nasc", "txtprof", "txtCep", "txtRua", "txtNum", "txtBairro", "txtCidade", "txtCel", "txtDataDecisao", "txtVisitas", "txtAcomp", "txtConse", "txtDataBatismo" };
+        static readonly string[] Textos = { "txtnome", "txt_nasc", "txtprof", "txtCep", "txtRua", "txtNum", "txtBairro", "txtCidade", "txtCel", "txtDataDecisao", "txtVisitas", "txtAcomp", "txtConse", "txtDataBatismo", "txtcomp" };
 
         public DecisaoTests(SqlServerStandIn banco)
         {
@@ -44,7 +44,7 @@ namespace BRINORIO.Tests
             using frm_caddecisao tela = new frm_caddecisao();
             tela.Show();
             tela.Clica("btn_inserir");
-            string[] valores = { "Maria da Silva", "12/05/1990", "Professora", "01234-000", "Rua das Flores", "120", "Centro", "Recife", "(081) 9 9876-5432", "03/02/2024", "10/02 e 17/02", "João", "Pedro", "24/03/2024" };
+            string[] valores = { "Maria da Silva", "12/05/1990", "Professora", "01234-000", "Rua das Flores", "120", "Centro", "Recife", "(081) 9 9876-5432", "03/02/2024", "10/02 e 17/02", "João", "Pedro", "24/03/2024", "Bloco B, apto 3" };
             Assert.False(tela.Campo<MaskedTextBox>("txtDataBatismo").Enabled);
             tela.Campo<CheckBox>("chmemb").Checked = true;
             Assert.True(tela.Campo<MaskedTextBox>("txtDataBatismo").Enabled);
@@ -59,7 +59,7 @@ namespace BRINORIO.Tests
             Marca(tela, 1);
             int codigo = Salva(tela);
             Assert.Equal(new object[] { "Maria da Silva", "Casado(a)", "12/05/1990", "Feminino", "Professora", "01234-000", "Rua das Flores", "120", "Centro", "Recife", "PE",
-                "(081) 9 9876-5432", "Sim", "Batismo", "03/02/2024", "10/02 e 17/02", "João", "Pedro", "24/03/2024" }, Tela.Linha(Registro, "@codigo", codigo));
+                "(081) 9 9876-5432", "Sim", "Batismo", "03/02/2024", "10/02 e 17/02", "João", "Pedro", "24/03/2024", "Bloco B, apto 3" }, Tela.Linha(Registro, "@codigo", codigo));
             Assert.Equal("", tela.Campo<TextBox>("txtnome").Text);
 
             Localiza(tela, "Maria da Silva");
@@ -107,6 +107,40 @@ namespace BRINORIO.Tests
             int codigo = Salva(tela);
             object[] registro = Tela.Linha(Registro, "@codigo", codigo);
             Assert.Equal(new object[] { "", "" }, new[] { registro[3], registro[13] });
+        }
+
+        [Fact]
+        public void MotivoSegueAsMarcasEOutrosGuardaOTextoDigitado()
+        {
+            using frm_caddecisao tela = new frm_caddecisao();
+            tela.Show();
+            tela.Clica("btn_inserir");
+            tela.Escreve("txtnome", "Carla");
+            CheckedListBox lista = tela.Campo<CheckedListBox>("checkedListBox1");
+            Marca(tela, 1);
+            // Check changes that leave the selection where it is, as the space bar makes them.
+            lista.SetItemChecked(1, false);
+            lista.SetItemChecked(3, true);
+            Application.DoEvents();
+            Assert.True(tela.Campo<TextBox>("txtOutros").Visible);
+            tela.Escreve("txtOutros", "Transferência de outra igreja");
+            int codigo = Salva(tela);
+            Assert.Equal("Transferência de outra igreja", Tela.Linha(Registro, "@codigo", codigo)[13]);
+
+            Localiza(tela, "Carla");
+            Assert.Equal(new object[] { "Outros" }, lista.CheckedItems.Cast<object>());
+            Assert.Equal("Transferência de outra igreja", tela.Campo<TextBox>("txtOutros").Text);
+            tela.Clica("btn_alterar");
+            Assert.True(tela.Campo<TextBox>("txtOutros").Visible);
+            tela.Clica("btn_cancel");
+
+            tela.Clica("btn_inserir");
+            tela.Escreve("txtnome", "Davi");
+            Marca(tela, 2);
+            lista.SetItemChecked(2, false);
+            Application.DoEvents();
+            Assert.False(tela.Campo<TextBox>("txtOutros").Visible);
+            Assert.Equal("", Tela.Linha(Registro, "@codigo", Salva(tela))[13]);
         }
     }
 }
